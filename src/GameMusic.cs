@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GameMusic:MonoBehaviour{
+	public void MusicOn () {
+		audio.Play();
+	}
+}

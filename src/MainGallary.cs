@@ -1,0 +1,3 @@
+public class MainGallary {
+	public static int cur_level;
+}

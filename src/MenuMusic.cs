@@ -1,0 +1,3 @@
+public class MenuMusic {
+	public static bool is_Music_On = true;
+}

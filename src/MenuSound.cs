@@ -1,0 +1,3 @@
+public class MenuSound {
+	public static bool is_Sound_On = true;
+}
