@@ -22,8 +22,7 @@ public class pauseMenu:MonoBehaviour{
 	/// image. replay_tex needs at least two entries.
 	/// </summary>
 	public void Update () {
-		int count = Input.touchCount;
-		if(count>0){
+		if(Input.touchCount>0){
 			foreach (Touch touch in Input.touches){
 				if(touch.phase==TouchPhase.Began)
 					if(replay.HitTest(touch.position)) {
